@@ -3,7 +3,6 @@ using System.Web.Mvc;
 using KendoAdditionalParametersTest.Models;
 using Kendo.Mvc.UI;
 using Kendo.Mvc.Extensions;
-using KendoAdditionalParametersTest.Controllers;
 
 namespace KendoAdditionalParametersTest.Controllers
 {
