@@ -12,7 +12,7 @@ namespace KendoAdditionalParametersTest.Controllers
         {
 
            
-            return View((object) GetSamples());
+            return View(GetSamples());
         }
 
 
